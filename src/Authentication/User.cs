@@ -1,0 +1,6 @@
+namespace Engage.Core.Authentication
+{
+    public class User
+    {
+    }
+}
