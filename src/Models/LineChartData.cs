@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Engage.Core.Models;
 
 namespace Engage.Core.Models
 {
